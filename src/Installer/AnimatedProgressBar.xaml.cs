@@ -13,14 +13,14 @@ namespace Installer
             InitializeComponent();
             // Bindings in the XAML resolve against this control itself, so a parent's DataContext
             // is not inherited here.
-            base.DataContext = this;
+            DataContext = this;
         }
 
         public void AnimateProgress(double percent, TimeSpan duration)
         {
             // Percent is on a 0–100 scale of the current width; e.g. ActualWidth 201 and percent
             // 50 give 100.
-            double toValue = (base.ActualWidth - 1.0) * (percent / 100.0);
+            double toValue = (ActualWidth - 1.0) * (percent / 100.0);
             // With no From, each run starts at the current width, so repeated calls continue
             // smoothly.
             DoubleAnimation animation = new DoubleAnimation
@@ -31,7 +31,7 @@ namespace Installer
             };
             // Replaces any running animation; the end value is held afterwards, so direct
             // ProgressWidth sets stay hidden.
-            base.BeginAnimation(AnimatedProgressBar.ProgressWidthProperty, animation);
+            BeginAnimation(AnimatedProgressBar.ProgressWidthProperty, animation);
         }
 
         public void ApplyProgressColor(Brush color)
@@ -43,11 +43,11 @@ namespace Installer
         {
             get
             {
-                return (double)base.GetValue(AnimatedProgressBar.ProgressWidthProperty);
+                return (double)GetValue(AnimatedProgressBar.ProgressWidthProperty);
             }
             set
             {
-                base.SetValue(AnimatedProgressBar.ProgressWidthProperty, value);
+                SetValue(AnimatedProgressBar.ProgressWidthProperty, value);
             }
         }
 
@@ -55,11 +55,11 @@ namespace Installer
         {
             get
             {
-                return (Brush)base.GetValue(AnimatedProgressBar.ProgressBarColorProperty);
+                return (Brush)GetValue(AnimatedProgressBar.ProgressBarColorProperty);
             }
             set
             {
-                base.SetValue(AnimatedProgressBar.ProgressBarColorProperty, value);
+                SetValue(AnimatedProgressBar.ProgressBarColorProperty, value);
             }
         }
 
