@@ -31,7 +31,7 @@ namespace Installer
             };
             // Replaces any running animation; the end value is held afterwards, so direct
             // ProgressWidth sets stay hidden.
-            BeginAnimation(AnimatedProgressBar.ProgressWidthProperty, animation);
+            BeginAnimation(ProgressWidthProperty, animation);
         }
 
         public void ApplyProgressColor(Brush color)
@@ -43,11 +43,11 @@ namespace Installer
         {
             get
             {
-                return (double)GetValue(AnimatedProgressBar.ProgressWidthProperty);
+                return (double)GetValue(ProgressWidthProperty);
             }
             set
             {
-                SetValue(AnimatedProgressBar.ProgressWidthProperty, value);
+                SetValue(ProgressWidthProperty, value);
             }
         }
 
@@ -55,11 +55,11 @@ namespace Installer
         {
             get
             {
-                return (Brush)GetValue(AnimatedProgressBar.ProgressBarColorProperty);
+                return (Brush)GetValue(ProgressBarColorProperty);
             }
             set
             {
-                SetValue(AnimatedProgressBar.ProgressBarColorProperty, value);
+                SetValue(ProgressBarColorProperty, value);
             }
         }
 
